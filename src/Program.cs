@@ -28,6 +28,10 @@ namespace Lab_11_rekursia {
                 // skipped.
                 return number;
             }
+            // A negative power would never reach rank 0 or 1, so it is refused before recursing.
+            else if (rank < 0) {
+                throw new ArgumentOutOfRangeException(nameof(rank), rank, "The power must be zero or more.");
+            }
 
             // выполняем рекурсию
             else

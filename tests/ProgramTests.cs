@@ -23,5 +23,10 @@ namespace Lab_11_rekursia {
         public void StepenFollowsItsRules(int number, int rank, int expected) {
             Assert.Equal(expected, Program.Stepen(number, rank));
         }
+
+        [Fact]
+        public void StepenRefusesNegativePower() {
+            Assert.Throws<ArgumentOutOfRangeException>(() => Program.Stepen(2, -3));
+        }
     }
 }
